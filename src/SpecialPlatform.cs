@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 
-public class SpecialPlatform : MonoBehaviour
+public partial class SpecialPlatform : MonoBehaviour
 {
     private bool activated;
     [SerializeField]

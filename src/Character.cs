@@ -1,0 +1,4 @@
+public class Character
+{
+    public enum Team { Red, Blue }
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Wave : MonoBehaviour
+{
+    public Transform owner;
+}
