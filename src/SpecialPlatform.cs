@@ -45,8 +45,8 @@ public partial class SpecialPlatform : MonoBehaviour
                 wave.GetComponent<MeshCollider>().enabled = false;
             }
             yield return new WaitForSeconds(0.5f);
-            // Each wave starts the next after 0.5 s; waves 0, 1 and 2 spawn, so the last appears 1
-            // s after activation.
+            // Each wave starts the next after 0.5 s; waves 0, 1 and 2 spawn, so the last appears
+            // 1 s after activation.
             StartCoroutine(CreateWaves(++waveNumber));
         }
     }
